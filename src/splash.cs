@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace PdfSplitterandMerger
+{
+    public partial class splash : Form
+    {
+        public splash()
+        {
+            InitializeComponent();
+        }
+    }
+}
