@@ -7,6 +7,7 @@ namespace PdfSplitterandMerger
             this.lblPages = new System.Windows.Forms.Label();
             this.txtPages = new System.Windows.Forms.TextBox();
             this.btnSplit = new System.Windows.Forms.Button();
+            this.btnMerge = new System.Windows.Forms.Button();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.SuspendLayout();
@@ -32,6 +33,14 @@ namespace PdfSplitterandMerger
             this.btnSplit.Text = "Split...";
             this.btnSplit.Click += new System.EventHandler(this.btnSplit_Click);
             // 
+            // btnMerge
+            // 
+            this.btnMerge.Location = new System.Drawing.Point(200, 50);
+            this.btnMerge.Name = "btnMerge";
+            this.btnMerge.Size = new System.Drawing.Size(85, 23);
+            this.btnMerge.Text = "Merge...";
+            this.btnMerge.Click += new System.EventHandler(this.btnMerge_Click);
+            // 
             // openFileDialog
             // 
             this.openFileDialog.Filter = "PDF files (*.pdf)|*.pdf";
@@ -46,6 +55,7 @@ namespace PdfSplitterandMerger
             this.Controls.Add(this.lblPages);
             this.Controls.Add(this.txtPages);
             this.Controls.Add(this.btnSplit);
+            this.Controls.Add(this.btnMerge);
             this.Name = "splash";
             this.Text = "PDF Splitter and Merger";
             this.ResumeLayout(false);
@@ -55,6 +65,7 @@ namespace PdfSplitterandMerger
         private System.Windows.Forms.Label lblPages;
         private System.Windows.Forms.TextBox txtPages;
         private System.Windows.Forms.Button btnSplit;
+        private System.Windows.Forms.Button btnMerge;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
     }

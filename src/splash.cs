@@ -33,6 +33,18 @@ namespace PdfSplitterandMerger
             output.Save(target);
         }
 
+        /// <summary>
+        /// Writes to target every page of each source, file after file.
+        /// </summary>
+        public static void mergePdf(string[] sources, string target)
+        {
+            PdfDocument output = new PdfDocument();
+            foreach (string source in sources)
+                foreach (PdfPage page in openPdf(source).Pages)
+                    output.AddPage(page);
+            output.Save(target);
+        }
+
         static PdfDocument openPdf(string path)
         {
             try
@@ -49,6 +61,14 @@ namespace PdfSplitterandMerger
         {
             if (openFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.ShowDialog() == DialogResult.OK)
                 run(() => splitPdf(openFileDialog.FileName, txtPages.Text, saveFileDialog.FileName));
+        }
+
+        private void btnMerge_Click(object sender, EventArgs e)
+        {
+            openFileDialog.Multiselect = true;
+            if (openFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.ShowDialog() == DialogResult.OK)
+                run(() => mergePdf(openFileDialog.FileNames, saveFileDialog.FileName));
+            openFileDialog.Multiselect = false;
         }
 
         private void run(Action job)

@@ -5,10 +5,10 @@ using PdfSharp.Pdf.IO;
 using PdfSplitterandMerger;
 using Xunit;
 
-public class SplitTests
+public class PdfTests
 {
     // Writes a PDF whose pages are told apart by their widths.
-    internal static string makePdf(params int[] widths)
+    static string makePdf(params int[] widths)
     {
         PdfDocument doc = new PdfDocument();
         foreach (int width in widths)
@@ -18,7 +18,7 @@ public class SplitTests
         return path;
     }
 
-    internal static double[] widths(string path)
+    static double[] widths(string path)
     {
         PdfDocument doc = PdfReader.Open(path, PdfDocumentOpenMode.Import);
         double[] result = new double[doc.PageCount];
@@ -42,5 +42,13 @@ public class SplitTests
         Exception ex = Assert.Throws<Exception>(() => splash.splitPdf(makePdf(100, 200, 300), "4", target));
         Assert.Contains("Page 4", ex.Message);
         Assert.False(File.Exists(target));
+    }
+
+    [Fact]
+    public void mergePdfWritesEveryPageFileAfterFile()
+    {
+        string target = Path.GetTempFileName() + ".pdf";
+        splash.mergePdf(new[] { makePdf(100), makePdf(200, 300) }, target);
+        Assert.Equal(new double[] { 100, 200, 300 }, widths(target));
     }
 }
