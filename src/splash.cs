@@ -59,20 +59,20 @@ namespace PdfSplitterandMerger
 
         private void btnSplit_Click(object sender, EventArgs e)
         {
-            if (openFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.ShowDialog() == DialogResult.OK)
-                run(() => splitPdf(openFileDialog.FileName, txtPages.Text, saveFileDialog.FileName));
+            run(() => splitPdf(openFileDialog.FileName, txtPages.Text, saveFileDialog.FileName));
         }
 
         private void btnMerge_Click(object sender, EventArgs e)
         {
             openFileDialog.Multiselect = true;
-            if (openFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.ShowDialog() == DialogResult.OK)
-                run(() => mergePdf(openFileDialog.FileNames, saveFileDialog.FileName));
+            run(() => mergePdf(openFileDialog.FileNames, saveFileDialog.FileName));
             openFileDialog.Multiselect = false;
         }
 
         private void run(Action job)
         {
+            if (openFileDialog.ShowDialog() != DialogResult.OK || saveFileDialog.ShowDialog() != DialogResult.OK)
+                return;
             try
             {
                 job();
