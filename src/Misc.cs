@@ -1,11 +1,12 @@
 using System;
+using System.Collections.Generic;
 
 namespace PdfSplitterandMerger
 {
     class Misc
     {
         /// <summary>
-        /// Turns "1,3-5,9-7" into 1, 3, 4, 5, 9, 8, 7; returns null if a range end is not a number.
+        /// Turns "1,3-5,9-7" into 1, 3, 4, 5, 9, 8, 7; returns null if a page is not a number.
         /// </summary>
         public static int[] getPageNumbers(string str)
         {
@@ -54,7 +55,7 @@ namespace PdfSplitterandMerger
             noOfChunks = 0;
             from = 0;
 
-            for (int i = 0; i < str.Length; i++)
+            for (int i = 0; i <= str.Length; i++)
             {
                 // Without a comma the whole string is the only chunk.
                 if (chunk.Length == 1)
@@ -75,7 +76,7 @@ namespace PdfSplitterandMerger
 
             //produce page numbers
             from = 0;
-            int[] temp1 = new int[2000];
+            List<int> temp1 = new List<int>();
             int noOfpages = 0;
             for (int i = 0; i < chunk.Length; i++)
             {
@@ -102,7 +103,7 @@ namespace PdfSplitterandMerger
                         // A descending range counts down: "5-3" gives 5, 4, 3.
                         for (int m = pg1; m >= pg2; m--)
                         {
-                            temp1[noOfpages] = m;
+                            temp1.Add(m);
                             noOfpages++;
                         }
                     }
@@ -110,7 +111,7 @@ namespace PdfSplitterandMerger
                     {
                         for (int m = pg1; m <= pg2; m++)
                         {
-                            temp1[noOfpages] = m;
+                            temp1.Add(m);
                             noOfpages++;
                         }
                     }
@@ -118,7 +119,10 @@ namespace PdfSplitterandMerger
                 }
                 else
                 {
-                    temp1[noOfpages] = int.Parse(chunk[i]);
+                    int pg;
+                    if (!int.TryParse(chunk[i], out pg))
+                        return null;
+                    temp1.Add(pg);
                     noOfpages++;
                 }
             }

@@ -10,5 +10,6 @@ public class MiscTests
         Assert.Equal(new[] { 2, 4 }, Misc.getPageNumbers("p 2, 4"));
         Assert.Equal(new[] { 4 }, Misc.getPageNumbers("4-"));
         Assert.Null(Misc.getPageNumbers("3-4-5"));
+        Assert.Null(Misc.getPageNumbers("abc"));
     }
 }
