@@ -10,18 +10,18 @@ namespace PdfSplitterandMerger
         /// </summary>
         public static int[] getPageNumbers(string str)
         {
-            string temp = "1234567890-,";
-            string temp2 = "";
+            string allowed = "1234567890-,";
+            string kept = "";
 
             for (int i = 0; i < str.Length; i++)
             {
                 // Only digits, hyphens and commas are kept.
-                if (temp.IndexOf(str.Substring(i, 1)) >= 0)
+                if (allowed.IndexOf(str.Substring(i, 1)) >= 0)
                 {
-                    temp2 += str.Substring(i, 1);
+                    kept += str.Substring(i, 1);
                 }
             }
-            str = temp2;
+            str = kept;
 
             //cleanup string
             str = str.Replace(" ", "");
@@ -76,7 +76,7 @@ namespace PdfSplitterandMerger
 
             //produce page numbers
             from = 0;
-            List<int> temp1 = new List<int>();
+            List<int> pages = new List<int>();
             int noOfpages = 0;
             for (int i = 0; i < chunk.Length; i++)
             {
@@ -103,7 +103,7 @@ namespace PdfSplitterandMerger
                         // A descending range counts down: "5-3" gives 5, 4, 3.
                         for (int m = pg1; m >= pg2; m--)
                         {
-                            temp1.Add(m);
+                            pages.Add(m);
                             noOfpages++;
                         }
                     }
@@ -111,7 +111,7 @@ namespace PdfSplitterandMerger
                     {
                         for (int m = pg1; m <= pg2; m++)
                         {
-                            temp1.Add(m);
+                            pages.Add(m);
                             noOfpages++;
                         }
                     }
@@ -122,18 +122,18 @@ namespace PdfSplitterandMerger
                     int pg;
                     if (!int.TryParse(chunk[i], out pg))
                         return null;
-                    temp1.Add(pg);
+                    pages.Add(pg);
                     noOfpages++;
                 }
             }
 
-            //produce final array out of the temp
-            int[] temp3 = new int[noOfpages];
+            //produce final array out of the list
+            int[] result = new int[noOfpages];
             for (int i = 0; i < noOfpages; i++)
             {
-                temp3[i] = temp1[i];
+                result[i] = pages[i];
             }
-            return temp3;
+            return result;
         }
     }
 }
