@@ -75,7 +75,6 @@ namespace PdfSplitterandMerger
             }
 
             //produce page numbers
-            from = 0;
             List<int> pages = new List<int>();
             int noOfpages = 0;
             for (int i = 0; i < chunk.Length; i++)
